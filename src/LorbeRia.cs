@@ -37,9 +37,9 @@ namespace LorbeRia
                 // Each click opens a new Browser window that is handed this form, so several
                 // search windows can be open at once.
                 Browser test = new Browser(this);
-                // The title is appended to the query unescaped; an empty title still navigates,
+                // The title is escaped into the query; an empty title still navigates,
                 // giving a search with an empty query.
-                test.webIMDB2.Navigate("http://www.imdb.com/find?s=tt&q=" + txtTitle.Text);
+                test.webIMDB2.Navigate("http://www.imdb.com/find?s=tt&q=" + Uri.EscapeDataString(txtTitle.Text));
                 test.Show();
         }
         /// <summary>
@@ -99,11 +99,10 @@ namespace LorbeRia
 
         private void LorbeRia_Load(object sender, EventArgs e)
         {
-            // The posting date is the current UTC time shifted by the local zone's offset for
-            // today's midnight, so near a daylight-saving switch the offset may differ from the
-            // one in effect now. Fields are not zero-padded: 5 March 2024 gives "5.3.2024".
+            // The posting date is the current UTC time shifted by the local zone's offset in
+            // effect now, that is the local date. Fields are not zero-padded: 5 March 2024 gives "5.3.2024".
             TimeZone time = TimeZone.CurrentTimeZone;
-            TimeSpan ts = time.GetUtcOffset(new DateTime(DateTime.Today.Year, DateTime.Today.Month, DateTime.Today.Day));
+            TimeSpan ts = time.GetUtcOffset(DateTime.Now);
             DateTime universalTime = DateTime.UtcNow;
             universalTime = universalTime.Add(ts);
             string newDay = universalTime.Day.ToString();

@@ -30,9 +30,6 @@ namespace LorbeRia
         string documentContents;
         string stringToPrint;
 
-        [DllImport("user32.dll")]  /// to identify which control is currently focused
-        public static extern IntPtr GetFocus();
-
         public MainForm()
         {
 
@@ -1169,64 +1166,47 @@ namespace LorbeRia
                     {
                         if (str.IndexOf("Title") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Title", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtTitle.Text = str.Trim();
                         }
                         if (str.IndexOf("International title(s)") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("International title(s)", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).cmbIntTitle.Text = str.Trim();
                         }
                         if (str.IndexOf("Director") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Director", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtDirector.Text = str.Trim();
                         }
                         if (str.IndexOf("Release year") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Release year", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtReleaseYear.Text = str.Trim();
                         }
                         if (str.IndexOf("Language") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Language", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).cmbLanguage.Text = str.Trim();
                         }
                         if (str.IndexOf("Runtime") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Runtime", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtRuntime.Text = str.Trim();
                         }
                         if (str.IndexOf("Genre") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Genre", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtGenre.Text = str.Trim();
                         }
                         if (str.IndexOf("Color................................:") == 0)
                         {
                             str = str.Replace("Color................................:", "");
-                            str = str.Replace(":", "");
                             ((LorbeRia)ActiveMdiChild).txtColor.Text = str.Trim();
                         }
                         if (str.IndexOf("IMDb rating") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("IMDb rating", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtRating.Text = str.Trim();
                         }
 
@@ -1234,111 +1214,85 @@ namespace LorbeRia
                         if (str.IndexOf("Link 1...............................:") == 0)
                         {
                             str = str.Replace("Link 1...............................:", "");
-                            str = str.Replace(":", "");
                             ((LorbeRia)ActiveMdiChild).txtLink1.Text = str.Trim();
                         }
                         if (str.IndexOf("Link 2...............................:") == 0)
                         {
                             str = str.Replace("Link 2...............................:", "");
-                            str = str.Replace(":", "");
                             ((LorbeRia)ActiveMdiChild).txtLink2.Text = str.Trim();
                         }
                         if (str.IndexOf("Studio...............................:") == 0)
                         {
                             str = str.Replace("Studio...............................:", "");
-                            str = str.Replace(":", "");
                             ((LorbeRia)ActiveMdiChild).txtStudio.Text = str.Trim();
                         }
                         if (str.IndexOf("Subtitles............................:") == 0)
                         {
                             str = str.Replace("Subtitles............................:", "");
-                            str = str.Replace(":", "");
                             ((LorbeRia)ActiveMdiChild).txtSubtitles.Text = str.Trim();
                         }
 
                         if (str.IndexOf("IMDb rating") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("IMDb rating", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtRating.Text = str.Trim();
                         }
 
                         if (str.IndexOf("IMDB rating") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("IMDB rating", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtRating.Text = str.Trim();
                         }
                         if (str.IndexOf("Source (DVD/DVDR 5,9)") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Source (DVD/DVDR 5,9)", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).cmbSource.Text = str.Trim();
                         }
                         if (str.IndexOf("Total movie's files size") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Total movie's files size", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtMovieSize.Text = str.Trim();
                         }
                         if (str.IndexOf("Video compression mode") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Video compression mode", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtVideoCompression.Text = str.Trim();
                         }
 
                         if (str.IndexOf("TV system (NTSC/PAL)") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("TV system (NTSC/PAL)", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtTVSystem.Text = str.Trim();
                         }
 
                         if (str.IndexOf("Aspect ratio") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Aspect ratio", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtAspectRatio.Text = str.Trim();
                         }
 
                         if (str.IndexOf("Source picture resolution") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Source picture resolution", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtSourcePic.Text = str.Trim();
                         }
 
                         if (str.IndexOf("Frame rate") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Frame rate", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtFrameRate.Text = str.Trim();
                         }
 
 
                         if (str.IndexOf("Number of subtitles") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Number of subtitles", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtNumberOfSubtitles.Text = str.Trim();
                         }
 
                         if (str.IndexOf("Subtitle language/s") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Subtitle language/s", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             str = str.Trim();
 
                             string[] splitarray = str.Split(',');
@@ -1354,88 +1308,64 @@ namespace LorbeRia
                         }
                         if (str.IndexOf("Audio coding mode") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Audio coding mode", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtAudioCodingMode.Text = str.Trim();
                         }
                         if (str.IndexOf("Number of subtitles") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Number of subtitles", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtNumberOfSubtitles.Text = str.Trim();
                         }
                         if (str.IndexOf("Sampling rate") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Sampling rate", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtSamplingRate.Text = str.Trim();
                         }
                         if (str.IndexOf("Number of audio channels") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Number of audio channels", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtNumberOfAudioChannels.Text = str.Trim();
                         }
                         if (str.IndexOf("Bitrate") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Bitrate", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).cmbBitrate.Text = str.Trim();
                         }
                         if (str.IndexOf("Number of audio streams") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Number of audio streams", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtNumberOfAudioStreams.Text = str.Trim();
                         }
                         if (str.IndexOf("Audio stream language/s") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Audio stream language/s", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).cmbAudioStreamLanguages.Text = str.Trim();
                         }
 
 
                         if (str.IndexOf("Video (Untouched/Re-encoded-%)") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Video (Untouched/Re-encoded-%)", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).cmbRIPVideo.Text = str.Trim();
                         }
                         if (str.IndexOf("Audio (Untouched/Stripped)") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Audio (Untouched/Stripped)", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).cmbRIPAudio.Text = str.Trim();
                         }
                         if (str.IndexOf("Menus (Untouched/Stripped)") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Menus (Untouched/Stripped)", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).cmbRIPMenus.Text = str.Trim();
                         }
                         if (str.IndexOf("Extras (Untouched/Stripped/N/A)") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Extras (Untouched/Stripped/N/A)", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).cmbRIPExtras.Text = str.Trim();
                         }
                         if (str.IndexOf("Subtitles (Untouched/Stripped/Added)") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Subtitles (Untouched/Stripped/Added)", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).cmbRIPSubtitles.Text = str.Trim();
                         }
 
@@ -1444,59 +1374,43 @@ namespace LorbeRia
 
                         if (str.IndexOf("Posted by") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Posted by", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtPostedBy.Text = str.Trim();
                         }
                         if (str.IndexOf("Compression method (RAR/ZIP)") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Compression method (RAR/ZIP)", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).cmbCompression.Text = str.Trim();
                         }
 
                         if (str.IndexOf("File validation") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("File validation", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtFileValidation.Text = str.Trim();
                         }
                         if (str.IndexOf("Part size") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Part size", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtPartSize.Text = str.Trim();
                         }
                         if (str.IndexOf("Name of the part files") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Name of the part files", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtNameOfPartFiles.Text = str.Trim();
                         }
                         if (str.IndexOf("Number of files") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Number of files", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtNumberOfFiles.Text = str.Trim();
                         }
                         if (str.IndexOf("Total files size") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Total files size", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtTotalFileSize.Text = str.Trim();
                         }
                         if (str.IndexOf("Burn tested") == 0)
                         {
-                            str = str.Replace(".", "");
-                            str = str.Replace("Burn tested", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).cmbBurnTested.Text = str.Trim();
                         }
                         if (str.IndexOf("Date of post (d.m.y)") == 0)
@@ -1508,16 +1422,12 @@ namespace LorbeRia
                         }
                         if (str.IndexOf("Posted to") == 0)
                         {
-                            str = str.Replace("Posted to", "");
-                            str = str.Replace(".", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtPostedTo.Text = str.Trim();
                         }
                         if (str.IndexOf("Re-posting policy") == 0)
                         {
-                            str = str.Replace("Re-posting policy", "");
-                            str = str.Replace(".", "");
-                            str = str.Replace(":", "");
+                            str = str.Substring(str.IndexOf(':') + 1);
                             ((LorbeRia)ActiveMdiChild).txtRepostingPolicy.Text = str.Trim();
                         }
 
@@ -1935,11 +1845,11 @@ namespace LorbeRia
 
             // Sets the value of charactersOnPage to the number of characters 
             // of stringToPrint that will fit within the bounds of the page.
-            e.Graphics.MeasureString(stringToPrint, this.Font,
+            Font printFont = new System.Drawing.Font("Courier New", 9);
+
+            e.Graphics.MeasureString(stringToPrint, printFont,
                e.MarginBounds.Size, StringFormat.GenericTypographic,
                 out charactersOnPage, out linesPerPage);
-
-            Font printFont = new System.Drawing.Font("Courier New", 9);
 
             // Draws the string within the bounds of the page
             e.Graphics.DrawString(stringToPrint, printFont, Brushes.Black,
@@ -1999,11 +1909,9 @@ namespace LorbeRia
         private Control GetFocusedControl()
         {
             Control focusedControl = null;
-            // To get hold of the focused control:
-            IntPtr focusedHandle = GetFocus();
-            if (focusedHandle != IntPtr.Zero)
-                // Note that if the focused Control is not a .Net control, then this will return null.
-                focusedControl = Control.FromHandle(focusedHandle);
+            // To get hold of the focused control: the one that is active in the active movie form.
+            if (ActiveMdiChild != null)
+                focusedControl = ActiveMdiChild.ActiveControl;
             return focusedControl;
         }
 
@@ -3179,7 +3087,7 @@ namespace LorbeRia
             this.copyToolStripButton.Name = "copyToolStripButton";
             this.copyToolStripButton.Size = new System.Drawing.Size(23, 22);
             this.copyToolStripButton.Text = "&Copy";
-            this.copyToolStripButton.Click += new System.EventHandler(this.CopyToolStripMenuItem_Click);
+            this.copyToolStripButton.Click += new System.EventHandler(this.copyToolStripMenuItem_Click_1);
             // 
             // pasteToolStripButton
             // 
@@ -3189,7 +3097,7 @@ namespace LorbeRia
             this.pasteToolStripButton.Name = "pasteToolStripButton";
             this.pasteToolStripButton.Size = new System.Drawing.Size(23, 22);
             this.pasteToolStripButton.Text = "&Paste";
-            this.pasteToolStripButton.Click += new System.EventHandler(this.PasteToolStripMenuItem_Click);
+            this.pasteToolStripButton.Click += new System.EventHandler(this.pasteToolStripMenuItem_Click_1);
             // 
             // toolStripButton3
             // 
