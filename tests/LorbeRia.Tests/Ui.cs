@@ -113,7 +113,7 @@ namespace LorbeRia.Tests
         /// <summary>Raises Application.Idle, as the message loop does when it runs out of messages.</summary>
         public static void Idle()
         {
-            typeof(Application).GetMethod("RaiseIdle", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { EventArgs.Empty });
+            typeof(Application).GetMethod("RaiseIdle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { EventArgs.Empty });
         }
 
         private static IEnumerable<Control> Controls(Control parent)
@@ -130,7 +130,7 @@ namespace LorbeRia.Tests
 
         private static string Plain(string text)
         {
-            return text.Replace("&", "").Replace("...", "");
+            return (text ?? "").Replace("&", "").Replace("...", "");
         }
     }
 }

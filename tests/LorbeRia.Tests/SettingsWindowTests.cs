@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LorbeRia.Tests
+{
+    public class SettingsWindowTests
+    {
+        private static void Type(Form window, string name, string text)
+        {
+            Ui.Find<Control>(window, name).Text = text;
+        }
+
+        [Fact]
+        public void ConstantValuesSavedFillTheMovieFormThroughItsButtons()
+        {
+            string stamp = Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (MainForm main = Ui.Start())
+            {
+                Ui.Menu(main, "Settings", "Constant field values").PerformClick();
+                Inputs inputs = (Inputs)Application.OpenForms["Inputs"];
+                Type(inputs, "cmbVideo", "Re-encoded");
+                Type(inputs, "txtDecreased", "15");
+                Type(inputs, "txtPostedBy", "poster " + stamp);
+                Type(inputs, "cmbBurnTested", "No");
+                Type(inputs, "txtRepostingPolicy", "ask " + stamp);
+                Ui.Find<Button>(inputs, "btnSave").PerformClick();
+                Properties.Settings.Default.Reload();
+
+                LorbeRia movie = Ui.Movie(main);
+                movie.tabControl1.SelectedTab = movie.tabControl1.TabPages["tabRipInformation"];
+                Ui.Find<Button>(movie, "button1").PerformClick();
+                movie.tabControl1.SelectedTab = movie.tabControl1.TabPages["tabPostInformation"];
+                Ui.Find<Button>(movie, "button2").PerformClick();
+
+                Assert.Equal("Re-encoded", movie.cmbRIPVideo.Text);
+                Assert.Equal("15", movie.txtVideoDecrease.Text);
+                Assert.Equal("poster " + stamp, movie.txtPostedBy.Text);
+                Assert.Equal("No", movie.cmbBurnTested.Text);
+                Assert.Equal("ask " + stamp, movie.txtRepostingPolicy.Text);
+            }
+        }
+
+        [Fact]
+        public void HtmlLayoutSavedStylesTheHtmlPage()
+        {
+            using (MainForm main = Ui.Start())
+            {
+                Ui.Menu(main, "Settings", "HTML Layout").PerformClick();
+                HTMLOptions options = (HTMLOptions)Application.OpenForms["HTMLOptions"];
+                Type(options, "txtBgColor", "#FFEECC");
+                Type(options, "txtFontFamily", "Georgia");
+                Ui.Find<Button>(options, "btnSave").PerformClick();
+                string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".html");
+
+                Ui.Answering(() => Ui.Menu(main, "File", "Save As HTML").PerformClick(), Ui.FileName(path, "Save"));
+
+                Assert.Contains("body {background-color: #FFEECC; font-family: Georgia;}", File.ReadAllText(path));
+            }
+        }
+    }
+}
