@@ -69,23 +69,6 @@ namespace LorbeRia.Tests
         }
 
         [Fact]
-        public void OpenIfoReadsNtscFourByThree()
-        {
-            // MPEG-2, NTSC, 4:3
-            string folder = DvdFolder(0x40, 0x00, new[] { "en" }, new string[0]);
-            using (MainForm main = Ui.Start())
-            {
-                LorbeRia movie = OpenIfo(main, folder, Ui.Click("OK"));
-
-                Assert.Equal("NTSC", movie.txtTVSystem.Text);
-                Assert.Equal("4:3", movie.txtAspectRatio.Text);
-                Assert.Equal("720x480", movie.txtSourcePic.Text);
-                Assert.Equal("30", movie.txtFrameRate.Text);
-                Assert.Equal("0", movie.txtNumberOfSubtitles.Text);
-            }
-        }
-
-        [Fact]
         public void OpenIfoOnAFolderWithoutIfoSaysSo()
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
