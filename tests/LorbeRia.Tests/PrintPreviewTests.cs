@@ -35,8 +35,19 @@ namespace LorbeRia.Tests
                     before = after;
                 };
                 document.BeginPrint += delegate { before = (string)toPrint.GetValue(main); };
+                bool printed = false;
+                document.EndPrint += delegate { printed = true; };
 
-                Ui.Answering(() => Ui.Tool(main, "Print").PerformClick(), form => form.Close());
+                // The preview closes once it has drawn all its pages.
+                Ui.Answering(() => Ui.Tool(main, "Print").PerformClick(), form =>
+                {
+                    for (int wait = 0; !printed && wait < 100; wait++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    form.Close();
+                });
 
                 Assert.True(pages.Count >= 3);
                 Assert.Equal(File.ReadAllText(Path.Combine(Application.StartupPath, "print.txt")), string.Concat(pages));
