@@ -80,22 +80,6 @@ namespace LorbeRia.Tests
         }
 
         [Fact]
-        public void SaveAsHtmlWritesThePage()
-        {
-            using (MainForm main = Ui.Start())
-            {
-                Ui.Movie(main).txtTitle.Text = "Alien";
-                string path = TempFile(".html");
-
-                Ui.Answering(() => Ui.Tool(main, "Save As HTML").PerformClick(), Ui.FileName(path, "Save"));
-
-                string page = File.ReadAllText(path);
-                Assert.Contains("<tr><td>Title</td><td>Alien</td></tr>", page);
-                Assert.Contains("<tr><td>Director</td><td>N/A</td></tr>", page);
-            }
-        }
-
-        [Fact]
         public void ClearAllFieldsKeepsTheConstantOnes()
         {
             using (MainForm main = Ui.Start())

@@ -52,11 +52,15 @@ namespace LorbeRia.Tests
                 Type(options, "txtBgColor", "#FFEECC");
                 Type(options, "txtFontFamily", "Georgia");
                 Ui.Find<Button>(options, "btnSave").PerformClick();
+                Ui.Movie(main).txtTitle.Text = "Alien";
                 string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".html");
 
-                Ui.Answering(() => Ui.Menu(main, "File", "Save As HTML").PerformClick(), Ui.FileName(path, "Save"));
+                Ui.Answering(() => Ui.Tool(main, "Save As HTML").PerformClick(), Ui.FileName(path, "Save"));
 
-                Assert.Contains("body {background-color: #FFEECC; font-family: Georgia;}", File.ReadAllText(path));
+                string page = File.ReadAllText(path);
+                Assert.Contains("body {background-color: #FFEECC; font-family: Georgia;}", page);
+                Assert.Contains("<tr><td>Title</td><td>Alien</td></tr>", page);
+                Assert.Contains("<tr><td>Director</td><td>N/A</td></tr>", page);
             }
         }
     }
