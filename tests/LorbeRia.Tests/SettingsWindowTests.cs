@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
+using Settings = LorbeRia.Properties.Settings;
 
 namespace LorbeRia.Tests
 {
@@ -62,6 +63,70 @@ namespace LorbeRia.Tests
                 Assert.Contains("<tr><td>Title</td><td>Alien</td></tr>", page);
                 Assert.Contains("<tr><td>Director</td><td>N/A</td></tr>", page);
             }
+        }
+
+        [Fact]
+        public void SettingsSavedInOneRunAreThereInTheNext()
+        {
+            string stamp = "poster " + Guid.NewGuid().ToString("N").Substring(0, 6);
+
+            string before = Run(SaveConstantValues, stamp);
+            string after = Run(ReadSettings, null);
+
+            Assert.Equal(before + "|" + stamp, after);
+        }
+
+        /// <summary>Settings > Constant field values: types Posted by and saves; keeps the HTML font family that was in use.</summary>
+        private static void SaveConstantValues(MainForm main)
+        {
+            AppDomain.CurrentDomain.SetData("result", Properties.Settings.Default.htmlFontFamily);
+            Ui.Menu(main, "Settings", "Constant field values").PerformClick();
+            Inputs inputs = (Inputs)Application.OpenForms["Inputs"];
+            Type(inputs, "txtPostedBy", (string)AppDomain.CurrentDomain.GetData("stamp"));
+            Ui.Find<Button>(inputs, "btnSave").PerformClick();
+        }
+
+        private static void ReadSettings(MainForm main)
+        {
+            Ui.Menu(main, "Settings", "Constant field values").PerformClick();
+            string postedBy = Ui.Find<Control>(Application.OpenForms["Inputs"], "txtPostedBy").Text;
+            AppDomain.CurrentDomain.SetData("result", Properties.Settings.Default.htmlFontFamily + "|" + postedBy);
+        }
+
+        /// <summary>
+        /// Starts the program (LorbeRia.exe, with its own LorbeRia.exe.config) in an application
+        /// domain of its own, runs step once its window is up, exits, and returns the result that
+        /// step leaves.
+        /// </summary>
+        private static string Run(Action<MainForm> step, string stamp)
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = folder, ConfigurationFile = Path.Combine(folder, "LorbeRia.exe.config") };
+            AppDomain domain = AppDomain.CreateDomain("LorbeRia", null, setup);
+            try
+            {
+                domain.SetData("stamp", stamp);
+                domain.SetData("step", step);
+                domain.DoCallBack(StepOnIdle);
+                domain.ExecuteAssembly(Path.Combine(folder, "LorbeRia.exe"));
+                return (string)domain.GetData("result");
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        private static void StepOnIdle()
+        {
+            EventHandler onIdle = null;
+            onIdle = delegate
+            {
+                Application.Idle -= onIdle;
+                ((Action<MainForm>)AppDomain.CurrentDomain.GetData("step"))((MainForm)Application.OpenForms["MainForm"]);
+                Application.Exit();
+            };
+            Application.Idle += onIdle;
         }
     }
 }
