@@ -1339,7 +1339,11 @@ namespace LorbeRia
                         if (str.IndexOf("Audio stream language/s") == 0)
                         {
                             str = str.Substring(str.IndexOf(':') + 1);
-                            ((LorbeRia)ActiveMdiChild).cmbAudioStreamLanguages.Text = str.Trim();
+                            foreach (string s in str.Trim().Split(','))
+                            {
+                                ((LorbeRia)ActiveMdiChild).cmbAudioStreamLanguages.Text = s.Trim();
+                                ((LorbeRia)ActiveMdiChild).cmbAudioStreamLanguages.Items.Add(s.Trim());
+                            }
                         }
 
 
@@ -1433,42 +1437,40 @@ namespace LorbeRia
 
                         if (str.IndexOf("------------------------------------------------------------------------------------------") == 0)
                         {
-                            int index2 = i;
-                            string value2 = "";
-                            while (words[index2] != "| Ripper note |")
+                            int index2 = i - 3;
+                            string value2 = words[index2];
+                            while (words[index2 - 2] != "| Ripper note |")
                             {
-                                value2 = value2 + words[index2];
                                 index2--;
+                                value2 = words[index2] + Environment.NewLine + value2;
                             }
 
-                            ((LorbeRia)ActiveMdiChild).txtRipperNote.Text = value2.Replace("-", "");
+                            ((LorbeRia)ActiveMdiChild).txtRipperNote.Text = value2;
                         }
                         if (str.IndexOf("| Ripper note |") == 0)
                         {
 
-                            int index = i;
-                            string value = "";
-                            while (words[index] != "| Release note |")
+                            int index = i - 3;
+                            string value = words[index];
+                            while (words[index - 2] != "| Release note |")
                             {
-                                value = value + words[index];
                                 index--;
+                                value = words[index] + Environment.NewLine + value;
                             }
 
-                            value = value.Replace("| Ripper note |", "");
-                            ((LorbeRia)ActiveMdiChild).txtReleaseNotes.Text = value.Replace("-", "");
+                            ((LorbeRia)ActiveMdiChild).txtReleaseNotes.Text = value;
                         }
                         if (str.IndexOf("| Release note |") == 0)
                         {
-                            int index1 = i;
-                            string value1 = "";
-                            while (words[index1] != "| Plot summary |")
+                            int index1 = i - 3;
+                            string value1 = words[index1];
+                            while (words[index1 - 2] != "| Plot summary |")
                             {
-                                value1 = value1 + words[index1];
                                 index1--;
+                                value1 = words[index1] + Environment.NewLine + value1;
                             }
 
-                            value1 = value1.Replace("| Release note |", "");
-                            ((LorbeRia)ActiveMdiChild).txtPlotSummary.Text = value1.Replace("-", "");
+                            ((LorbeRia)ActiveMdiChild).txtPlotSummary.Text = value1;
                         }
 
 

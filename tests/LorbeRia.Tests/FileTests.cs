@@ -56,14 +56,15 @@ namespace LorbeRia.Tests
                     { movie.txtNameOfPartFiles, "alien.part01.rar" }, { movie.txtNumberOfFiles, "90" },
                     { movie.txtTotalFileSize, "4.35 GB" }, { movie.cmbBurnTested, "Yes" }, { movie.txtDateOfPost, "1.2.2026" },
                     { movie.txtPostedTo, "alt.binaries.dvd" }, { movie.txtRepostingPolicy, "Ask: first." },
-                    { movie.txtPlotSummary, "A crew. A ship: an alien." }, { movie.txtReleaseNotes, "Release 1.0: final." },
-                    { movie.txtRipperNote, "Ripped at 4:3. Enjoy." },
+                    { movie.txtPlotSummary, "First line of a sci-fi plot." + Environment.NewLine + "Second line: the end." },
+                    { movie.txtReleaseNotes, "Release 1.0: final." }, { movie.txtRipperNote, "Ripped at 4:3. Enjoy." },
                 };
                 foreach (KeyValuePair<Control, string> field in typed)
                 {
                     field.Key.Text = field.Value;
                 }
                 movie.cmbSubLangs.Items.AddRange(new object[] { "en", "de" });
+                movie.cmbAudioStreamLanguages.Items.AddRange(new object[] { "en", "de" });
                 string path = TempFile(".nfo");
                 Ui.Answering(() => Ui.Menu(main, "File", "Save As").PerformClick(), Ui.FileName(path, "Save"));
 
@@ -76,6 +77,9 @@ namespace LorbeRia.Tests
                     Assert.Equal(field.Value + " (" + field.Key.Name + ")", opened.Controls.Find(field.Key.Name, true).Single().Text + " (" + field.Key.Name + ")");
                 }
                 Assert.Equal(new object[] { "en", "de" }, opened.cmbSubLangs.Items.Cast<object>());
+                string again = TempFile(".nfo");
+                Ui.Answering(() => Ui.Menu(main, "File", "Save As").PerformClick(), Ui.FileName(again, "Save"));
+                Assert.Equal(File.ReadAllText(path), File.ReadAllText(again));
             }
         }
 
