@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
-using Settings = LorbeRia.Properties.Settings;
 
 namespace LorbeRia.Tests
 {
