@@ -2024,6 +2024,7 @@ namespace LorbeRia
             catch (Exception)
             {
                 MessageBox.Show("SyviTec NFO Creator could not connect to remote host!");
+                return;
             }
 
             try
@@ -2035,6 +2036,8 @@ namespace LorbeRia
             catch (Exception)
             {
                 MessageBox.Show("Unable to login!");
+                oFtp.Disconnect(Timeout);
+                return;
             }
 
 
@@ -2051,6 +2054,8 @@ namespace LorbeRia
             {
                 MessageBox.Show("SyviTec NFO Creator could not access remote directory!");
             }
+
+            oFtp.Disconnect(Timeout);
             
             
         }
@@ -2427,7 +2432,7 @@ namespace LorbeRia
 
                 /** Create index.html listing     */
                 FtpWebRequest ftpRequest = null;
-                ftpRequest = (FtpWebRequest)WebRequest.Create("ftp://" + Settings.Default.ftpHost);
+                ftpRequest = (FtpWebRequest)WebRequest.Create("ftp://" + Settings.Default.ftpHost + "/" + Settings.Default.ftpDir);
                 NetworkCredential networkCredential = new NetworkCredential(Settings.Default.ftpUser, ftppassword);
                 ftpRequest.Credentials = networkCredential;
                 ftpRequest.Method = WebRequestMethods.Ftp.ListDirectory;

@@ -1,7 +1,7 @@
 // Stand-in for the BytesRoad FTP client library (BytesRoad.Net.Ftp.FtpClient), which no package
 // registry here serves. It holds only the members that MainForm.UploadFile calls, and speaks
 // plain FTP over TcpClient: a control connection, USER/PASS, and STOR through a passive data
-// connection. Timeouts are in milliseconds.
+// connection, and QUIT. Timeouts are in milliseconds.
 using System;
 using System.IO;
 using System.Net.Sockets;
@@ -59,6 +59,20 @@ namespace BytesRoad.Net.Ftp
                 dataConnection.GetStream().Write(data, 0, data.Length);
             }
             Expect(ReadReply(), 226);
+        }
+
+        // Says QUIT and closes the control connection, whatever the server answers.
+        public void Disconnect(int timeout)
+        {
+            control.ReceiveTimeout = timeout;
+            try
+            {
+                Command("QUIT");
+            }
+            catch (IOException)
+            {
+            }
+            control.Close();
         }
 
         private string Command(string line)

@@ -52,7 +52,8 @@ namespace LorbeRia.Tests
         {
             string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(root, "movies"));
-            File.WriteAllText(Path.Combine(root, "older.html"), "");
+            File.WriteAllText(Path.Combine(root, "movies", "older.html"), "");
+            File.WriteAllText(Path.Combine(root, "elsewhere.html"), "");
             Process server = StartFtpServer(root, "poster", "s3cret");
             try
             {
@@ -72,7 +73,7 @@ namespace LorbeRia.Tests
                     Assert.Contains("<tr><td>Title</td><td>Alien: Director's Cut</td></tr>", File.ReadAllText(page));
                     string index = File.ReadAllText(Path.Combine(root, "movies", "index.html"));
                     Assert.Contains("<tr><td><a href=older.html>older.html</a></td></tr>", index);
-                    Assert.Contains("<tr><td><a href=movies>movies</a></td></tr>", index);
+                    Assert.DoesNotContain("elsewhere.html", index);
                     Assert.False(File.Exists(Path.Combine(Application.StartupPath, "upload", "AlienDirectorsCut(1979).html")));
                 }
             }
