@@ -334,6 +334,7 @@ namespace LorbeRia
                                            string numsubs = words[x].Replace("number of streams:", "");
                                            ((LorbeRia)ActiveMdiChild).txtNumberOfSubtitles.Text = numsubs.Trim();
                                            ((LorbeRia)ActiveMdiChild).txtNumberOfSubtitles.Refresh();
+                                           ((LorbeRia)ActiveMdiChild).cmbSubLangs.Items.Clear();
 
                                            int i = 0;
 
@@ -375,6 +376,7 @@ namespace LorbeRia
 
                                            string numastreams = words[x].Replace("number of streams:", "");
                                            ((LorbeRia)ActiveMdiChild).txtNumberOfAudioStreams.Text = numastreams.Trim();
+                                           ((LorbeRia)ActiveMdiChild).cmbAudioStreamLanguages.Items.Clear();
 
                                            int i;
                                            for (i = x + 2; words[i] != "SUBPICTURE"; i++)
