@@ -36,11 +36,11 @@ namespace LorbeRia
 
                 // Each click opens a new Browser window that is handed this form, so several
                 // search windows can be open at once.
-                Browser test = new Browser(this);
+                Browser browser = new Browser(this);
                 // The title is escaped into the query; an empty title still navigates,
                 // giving a search with an empty query.
-                test.webIMDB2.Navigate("http://www.imdb.com/find?s=tt&q=" + Uri.EscapeDataString(txtTitle.Text));
-                test.Show();
+                browser.webIMDB2.Navigate("http://www.imdb.com/find?s=tt&q=" + Uri.EscapeDataString(txtTitle.Text));
+                browser.Show();
         }
         /// <summary>
         /// Enables search once the box's Modified flag changes; programmatic Text changes do not
