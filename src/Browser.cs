@@ -44,20 +44,20 @@ namespace LorbeRia
             if (script.Success)
             {
                 Dictionary<string, object> movie = (Dictionary<string, object>)new JavaScriptSerializer().DeserializeObject(script.Groups[1].Value);
-                SetText(movieForm.txtTitle, Names(movie, "name"));
-                SetText(movieForm.cmbIntTitle, Names(movie, "alternateName"));
-                SetText(movieForm.txtLink1, Names(movie, "url"));
-                string published = Names(movie, "datePublished");
+                SetText(movieForm.txtTitle, JsonText(movie, "name"));
+                SetText(movieForm.cmbIntTitle, JsonText(movie, "alternateName"));
+                SetText(movieForm.txtLink1, JsonText(movie, "url"));
+                string published = JsonText(movie, "datePublished");
                 SetText(movieForm.txtReleaseYear, published.Length >= 4 ? published.Substring(0, 4) : "");
-                SetText(movieForm.txtGenre, Names(movie, "genre"));
-                SetText(movieForm.txtDirector, Names(movie, "director"));
-                string duration = Names(movie, "duration");
+                SetText(movieForm.txtGenre, JsonText(movie, "genre"));
+                SetText(movieForm.txtDirector, JsonText(movie, "director"));
+                string duration = JsonText(movie, "duration");
                 SetText(movieForm.txtRuntime, duration != "" ? XmlConvert.ToTimeSpan(duration).TotalMinutes + " min" : "");
                 if (movie.ContainsKey("aggregateRating"))
                 {
-                    SetText(movieForm.txtRating, Names((Dictionary<string, object>)movie["aggregateRating"], "ratingValue") + "/10");
+                    SetText(movieForm.txtRating, JsonText((Dictionary<string, object>)movie["aggregateRating"], "ratingValue") + "/10");
                 }
-                SetText(movieForm.txtPlotSummary, Names(movie, "description"));
+                SetText(movieForm.txtPlotSummary, JsonText(movie, "description"));
             }
             SetText(movieForm.cmbLanguage, Detail(html, "title-details-languages"));
             SetText(movieForm.txtColor, Detail(html, "title-techspec_color"));
@@ -65,7 +65,7 @@ namespace LorbeRia
         }
 
         // A JSON value as text: a list's items, or a person's names, joined by commas.
-        private static string Names(Dictionary<string, object> item, string key)
+        private static string JsonText(Dictionary<string, object> item, string key)
         {
             if (!item.ContainsKey(key))
             {
@@ -74,14 +74,14 @@ namespace LorbeRia
             object value = item[key];
             if (value is Dictionary<string, object>)
             {
-                return Names((Dictionary<string, object>)value, "name");
+                return JsonText((Dictionary<string, object>)value, "name");
             }
             if (value is IList)
             {
                 List<string> names = new List<string>();
                 foreach (object element in (IList)value)
                 {
-                    names.Add(element is Dictionary<string, object> ? Names((Dictionary<string, object>)element, "name") : WebUtility.HtmlDecode(element.ToString()));
+                    names.Add(element is Dictionary<string, object> ? JsonText((Dictionary<string, object>)element, "name") : WebUtility.HtmlDecode(element.ToString()));
                 }
                 return String.Join(", ", names);
             }
