@@ -183,9 +183,6 @@ namespace LorbeRia
 
         private void openIFOFileToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
-            var childForm = ActiveMdiChild;
-
-
             
                if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
 
@@ -1958,17 +1955,17 @@ namespace LorbeRia
             {
                 if (c is TextBox)
                 {
-                    if (((TextBox)c) != ((LorbeRia)ActiveMdiChild).txtPostedBy &&
-                        ((TextBox)c) != ((LorbeRia)ActiveMdiChild).txtFileValidation &&
-                        ((TextBox)c) != ((LorbeRia)ActiveMdiChild).txtPartSize &&
-                        ((TextBox)c) != ((LorbeRia)ActiveMdiChild).txtNameOfPartFiles &&
-                        ((TextBox)c) != ((LorbeRia)ActiveMdiChild).txtNumberOfFiles &&
-                        ((TextBox)c) != ((LorbeRia)ActiveMdiChild).txtPartSize &&
-                        ((TextBox)c) != ((LorbeRia)ActiveMdiChild).txtTotalFileSize &&
-                        ((TextBox)c) != ((LorbeRia)ActiveMdiChild).txtDateOfPost &&
-                        ((TextBox)c) != ((LorbeRia)ActiveMdiChild).txtPostedTo &&
-                        ((TextBox)c) != ((LorbeRia)ActiveMdiChild).txtRepostingPolicy &&
-                        ((TextBox)c) != ((LorbeRia)ActiveMdiChild).txtVideoDecrease)
+                    if (c != ((LorbeRia)ActiveMdiChild).txtPostedBy &&
+                        c != ((LorbeRia)ActiveMdiChild).txtFileValidation &&
+                        c != ((LorbeRia)ActiveMdiChild).txtPartSize &&
+                        c != ((LorbeRia)ActiveMdiChild).txtNameOfPartFiles &&
+                        c != ((LorbeRia)ActiveMdiChild).txtNumberOfFiles &&
+                        c != ((LorbeRia)ActiveMdiChild).txtPartSize &&
+                        c != ((LorbeRia)ActiveMdiChild).txtTotalFileSize &&
+                        c != ((LorbeRia)ActiveMdiChild).txtDateOfPost &&
+                        c != ((LorbeRia)ActiveMdiChild).txtPostedTo &&
+                        c != ((LorbeRia)ActiveMdiChild).txtRepostingPolicy &&
+                        c != ((LorbeRia)ActiveMdiChild).txtVideoDecrease)
                     {
                         ((TextBox)c).Text = string.Empty;
                     }
@@ -1982,14 +1979,14 @@ namespace LorbeRia
             {
                 if (c is ComboBox)
                 {
-                    if (((ComboBox)c) != ((LorbeRia)ActiveMdiChild).cmbRIPAudio &&
-                        ((ComboBox)c) != ((LorbeRia)ActiveMdiChild).cmbRIPExtras &&
-                        ((ComboBox)c) != ((LorbeRia)ActiveMdiChild).cmbRIPMenus &&
-                        ((ComboBox)c) != ((LorbeRia)ActiveMdiChild).cmbRIPVideo &&
-                        ((ComboBox)c) != ((LorbeRia)ActiveMdiChild).cmbRIPSubtitles &&
-                        ((ComboBox)c) != ((LorbeRia)ActiveMdiChild).cmbCompression &&
-                        ((ComboBox)c) != ((LorbeRia)ActiveMdiChild).cmbRIPAudio &&
-                        ((ComboBox)c) != ((LorbeRia)ActiveMdiChild).cmbBurnTested)
+                    if (c != ((LorbeRia)ActiveMdiChild).cmbRIPAudio &&
+                        c != ((LorbeRia)ActiveMdiChild).cmbRIPExtras &&
+                        c != ((LorbeRia)ActiveMdiChild).cmbRIPMenus &&
+                        c != ((LorbeRia)ActiveMdiChild).cmbRIPVideo &&
+                        c != ((LorbeRia)ActiveMdiChild).cmbRIPSubtitles &&
+                        c != ((LorbeRia)ActiveMdiChild).cmbCompression &&
+                        c != ((LorbeRia)ActiveMdiChild).cmbRIPAudio &&
+                        c != ((LorbeRia)ActiveMdiChild).cmbBurnTested)
                     {
                         ((ComboBox)c).Text = string.Empty;
                     }
